@@ -1,6 +1,9 @@
 using System;
 using Resources;
 
+Console.WriteLine($"ForumsFeatureName: {ForumResources.ForumsFeatureName}");
+Console.WriteLine($"ForumViewNewThreadLabel: {ForumResources.ForumViewNewThreadLabel}");
+Console.WriteLine($"PostedByFormat: {string.Format(ForumResources.PostedByFormat, "admin")}");
 Console.WriteLine($"BrowserAccessKey: {AccessKeys.BrowserAccessKey}");
 Console.WriteLine($"LoginAccessKey: {AccessKeys.LoginAccessKey}");
 Console.WriteLine($"RegisterAccessKey: {AccessKeys.RegisterAccessKey}");

@@ -11,6 +11,7 @@ public class StringsTest
     // Every string property of the class, read through its own getter, returns text with no
     // Culture set, and the same neutral text with a Culture that ships no translation.
     [Theory]
+    [InlineData(typeof(ForumResources))]
     [InlineData(typeof(AccessKeys))]
     public void EveryPropertyReturnsItsNeutralTextInAnyCulture(Type resources)
     {

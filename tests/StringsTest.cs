@@ -12,6 +12,7 @@ public class StringsTest
     // Culture set, and the same neutral text with a Culture that ships no translation.
     [Theory]
     [InlineData(typeof(ForumResources))]
+    [InlineData(typeof(ProfileResource))]
     [InlineData(typeof(AccessKeys))]
     public void EveryPropertyReturnsItsNeutralTextInAnyCulture(Type resources)
     {
